@@ -4,7 +4,6 @@ namespace Infragistics.Excel
 	using System.IO;
 	using System.Text;
 
-	using Infragistics.Excel;
 	using Infragistics.Shared;
 
 
